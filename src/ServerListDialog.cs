@@ -125,6 +125,10 @@ namespace Quatevex.ODBC
             this.DataSources.Servers.RemoveAt(this.SelectedIndex);
             this.ServerListView.Items.RemoveAt(this.SelectedIndex);
             this.SelectedIndex = -1;
+            // Removing the row does not always raise ItemSelectionChanged, so both buttons are
+            // disabled here.
+            this.ConfigureButton.Enabled = false;
+            this.DeleteButton.Enabled = false;
         }
 
         private void MyOKButton_Click(object sender, EventArgs e)
