@@ -85,6 +85,12 @@ namespace Quatevex.ODBC.Tests
             Assert.Contains("type=\"Cognos\"", xml);
             Assert.DoesNotContain("xsi", xml);
             Assert.Equal(xml, DataSources.LoadXml(xml).ToXml());
+
+            // A MicroStrategy server without a host reads in, is written with an empty host and
+            // reads back the same.
+            xml = DataSources.LoadXml("<dataSources><server type='MicroStrategy' name='Gamma'/></dataSources>").ToXml();
+            Assert.Contains("host=\"\"", xml);
+            Assert.Equal(xml, DataSources.LoadXml(xml).ToXml());
         }
 
         [Fact]

@@ -19,9 +19,9 @@ namespace Quatevex.ODBC.MicroStrategy
         public override void Load(XmlElement eServer, decimal ver)
         {
             base.Load(eServer, ver);
-            // host has no default, so Hosts is null when the attribute is absent; loginModes
-            // defaults to "Standard".
-            Hosts = DataSources.ReadAttribute(eServer, "host", null, false);
+            // host is optional with no default, so an absent or blank host reads as the raw, empty
+            // value; loginModes defaults to "Standard".
+            Hosts = DataSources.ReadAttribute(eServer, "host", null, true);
             LoginModes = DataSources.ReadAttribute(eServer, "loginModes", "Standard", true);
             // GetElementsByTagName searches all descendants, not only direct children, so nested
             // database elements are loaded as well.
