@@ -44,9 +44,9 @@ namespace Quatevex.ODBC
             DataSources ds = new DataSources();
             XmlDocument doc = new XmlDocument();
             doc.LoadXml(xml);
-            // A missing or blank version attribute reads as 0. Each server's Load receives the
+            // A missing or blank ver attribute reads as 0. Each server's Load receives the
             // version found in the file, not the current one.
-            ds.Ver = decimal.Parse(ReadAttribute(doc.DocumentElement, "version", "0", true));
+            ds.Ver = decimal.Parse(ReadAttribute(doc.DocumentElement, "ver", "0", true));
             // Matches "server" elements at any depth below the root, not only its direct children.
             XmlNodeList elementsByTagName = doc.GetElementsByTagName("server");
             for (int i = 0; i < elementsByTagName.Count; i++)

@@ -8,7 +8,7 @@ namespace Quatevex.ODBC.Tests
     public class DataSourcesTests
     {
         internal const string Sample =
-            "<dataSources version='3'>" +
+            "<dataSources ver='3'>" +
             "<server type='COGNOS' name='Zeta' dispatcher='http://a:9300/p2pd, http://b:9300/p2pd' autoReconnect='true'>" +
             "<database name='Sales' package='/content/package[@name=&quot;S&quot;]' useCache='true'>" +
             "<dataSourceConnection path='/ds/b'/><dataSourceConnection path='/ds/a'/>" +
@@ -69,9 +69,11 @@ namespace Quatevex.ODBC.Tests
             e = Assert.Throws<SystemException>(() => DataSources.LoadXml("<dataSources><server type='MicroStrategy' name='x' host='h'><database name='d' project='p'><reportFolder name='s'/></database></server></dataSources>"));
             Assert.Equal("Missing attribute 'path' for element 'reportFolder'.", e.Message);
 
-            // An unknown name is refused even when the setting carries a value.
-            e = Assert.Throws<NotImplementedException>(() => DataSources.LoadXml("<dataSources><server type='Cognos' name='x' dispatcher='d'><setting name='RSVP.CSV.OTHER' value='v'/></server></dataSources>"));
+            // An unknown name is refused only when the setting has no value to keep.
+            e = Assert.Throws<NotImplementedException>(() => DataSources.LoadXml("<dataSources><server type='Cognos' name='x' dispatcher='d'><setting name='RSVP.CSV.OTHER' value=' '/></server></dataSources>"));
             Assert.Equal("Unexpected setting name 'RSVP.CSV.OTHER'.", e.Message);
+            CognosServer cs = (CognosServer)DataSources.LoadXml("<dataSources><server type='Cognos' name='x' dispatcher='d'><setting name='RSVP.CSV.OTHER' value='v'/></server></dataSources>").Servers[0];
+            Assert.Equal("v", cs.Settings[0].Value);
         }
 
         [Fact]

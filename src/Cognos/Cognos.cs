@@ -262,12 +262,11 @@ namespace Quatevex.ODBC.Cognos
 
         public void Load(XmlElement eSetting, decimal ver)
         {
-            // Name must be read before Value. Both the default argument and the Value setter
-            // depend on it.
+            // Name must be read before Value, because the Value setter depends on it.
             this.Name = Quatevex.ODBC.DataSources.ReadAttribute(eSetting, "name", null, false);
-            // GetDefaultValue() is evaluated here before the attribute is read. So an unrecognised
-            // name throws even when the element carries a value.
-            this.Value = Quatevex.ODBC.DataSources.ReadAttribute(eSetting, "value", GetDefaultValue(), true);
+            // A blank value is left to the Value setter, so an unrecognised name throws only when
+            // the element carries no value.
+            this.Value = Quatevex.ODBC.DataSources.ReadAttribute(eSetting, "value", null, true);
         }
 
         internal Setting Copy()

@@ -427,6 +427,9 @@ namespace Quatevex.ODBC.Cognos
 		private void DSConnGridView_Leave(System.Object sender, System.EventArgs e)
 		{
 			DataGridView dsConnGridView = (DataGridView)sender;
+			// Commits a pending cell edit, such as a path typed without Enter, so that the value
+			// read below is current.
+			dsConnGridView.CommitEdit(DataGridViewDataErrorContexts.Commit);
 			database.DataSourceConnections.Clear();
 
 			for (int i = 0; i < dsConnGridView.Rows.Count; i++)
