@@ -23,7 +23,7 @@ namespace Quatevex.ODBC
         [XmlElement("server")]
         public List<Server> Servers;
         [XmlAttribute("ver")]
-        public decimal Ver = 3;
+        public decimal Ver = CURRENT_VER;
 
         public DataSources()
         {
@@ -33,9 +33,9 @@ namespace Quatevex.ODBC
         public void Sort()
         {
             this.Servers.Sort();
-            foreach (Server local in this.Servers)
+            foreach (Server server in this.Servers)
             {
-                local.Sort();
+                server.Sort();
             }
         }
 
@@ -48,33 +48,33 @@ namespace Quatevex.ODBC
             // version found in the file, not the current one.
             ds.Ver = decimal.Parse(ReadAttribute(doc.DocumentElement, "ver", "0", true));
             // Matches "server" elements at any depth below the root, not only its direct children.
-            XmlNodeList elementsByTagName = doc.GetElementsByTagName("server");
-            for (int i = 0; i < elementsByTagName.Count; i++)
+            XmlNodeList nlServers = doc.GetElementsByTagName("server");
+            for (int i = 0; i < nlServers.Count; i++)
             {
-                XmlElement server = (XmlElement) elementsByTagName.Item(i);
-                Server server2 = null;
-                string attribute = server.GetAttribute("type");
+                XmlElement eServer = (XmlElement) nlServers.Item(i);
+                Server server = null;
+                string type = eServer.GetAttribute("type");
                 // Type names match case-insensitively. Any other or absent type throws, and
                 // nothing from the document is returned.
-                if ("Cognos".Equals(attribute, StringComparison.CurrentCultureIgnoreCase))
+                if ("Cognos".Equals(type, StringComparison.CurrentCultureIgnoreCase))
                 {
-                    server2 = new CognosServer();
+                    server = new CognosServer();
                 }
                 else
                 {
-                    if (!"MicroStrategy".Equals(attribute, StringComparison.CurrentCultureIgnoreCase))
+                    if (!"MicroStrategy".Equals(type, StringComparison.CurrentCultureIgnoreCase))
                     {
-                        throw new NotImplementedException("Unsupported type '" + attribute + "'.");
+                        throw new NotImplementedException("Unsupported type '" + type + "'.");
                     }
-                    server2 = new MicroStrategyServer();
+                    server = new MicroStrategyServer();
                 }
-                server2.Load(server, ds.Ver);
-                ds.Servers.Add(server2);
+                server.Load(eServer, ds.Ver);
+                ds.Servers.Add(server);
             }
             ds.Sort();
             // Servers have already been read in the file's format, so the copy that is saved
-            // afterwards carries version 3.
-            ds.Ver = 3;
+            // afterwards carries the current version.
+            ds.Ver = CURRENT_VER;
             return ds;
         }
 
@@ -117,9 +117,9 @@ namespace Quatevex.ODBC
         {
             DataSources result = new DataSources();
             result.Ver = this.Ver;
-            foreach (Server local in this.Servers)
+            foreach (Server server in this.Servers)
             {
-                result.Servers.Add(local.Copy());
+                result.Servers.Add(server.Copy());
             }
             return result;
         }

@@ -35,9 +35,9 @@ namespace Quatevex.ODBC
             this.InitializeComponent();
             // Rows are added in Servers order. Configure and Delete rely on a row and its server
             // sharing an index.
-            foreach (Server local in this.DataSources.Servers)
+            foreach (Server server in this.DataSources.Servers)
             {
-                this.ServerListView.Items.Add(new ListViewItem(new string[] { local.Name, local.Type }));
+                this.ServerListView.Items.Add(new ListViewItem(new string[] { server.Name, server.Type }));
             }
         }
 
@@ -78,13 +78,13 @@ namespace Quatevex.ODBC
                 }
                 else if ("MicroStrategy".Equals(type, StringComparison.CurrentCultureIgnoreCase))
                 {
-                    MicroStrategyServerDialog d2 = new MicroStrategyServerDialog(new MicroStrategyServer());
-                    if (!d2.ShowDialog(this).Equals(DialogResult.OK))
+                    MicroStrategyServerDialog d = new MicroStrategyServerDialog(new MicroStrategyServer());
+                    if (!d.ShowDialog(this).Equals(DialogResult.OK))
                     {
                         return;
                     }
-                    this.DataSources.Servers.Add(d2.server);
-                    this.ServerListView.Items.Add(new ListViewItem(new string[] { d2.server.Name, type }));
+                    this.DataSources.Servers.Add(d.server);
+                    this.ServerListView.Items.Add(new ListViewItem(new string[] { d.server.Name, type }));
                 }
             }
         }
@@ -109,12 +109,12 @@ namespace Quatevex.ODBC
             }
             else if (s is MicroStrategyServer)
             {
-                MicroStrategyServerDialog d2 = new MicroStrategyServerDialog((MicroStrategyServer)s);
-                if (d2.ShowDialog(this).Equals(DialogResult.OK))
+                MicroStrategyServerDialog d = new MicroStrategyServerDialog((MicroStrategyServer)s);
+                if (d.ShowDialog(this).Equals(DialogResult.OK))
                 {
                     this.DataSources.Servers.RemoveAt(this.SelectedIndex);
-                    this.DataSources.Servers.Insert(this.SelectedIndex, d2.server);
-                    this.ServerListView.Items[this.SelectedIndex].Text = d2.server.Name;
+                    this.DataSources.Servers.Insert(this.SelectedIndex, d.server);
+                    this.ServerListView.Items[this.SelectedIndex].Text = d.server.Name;
                 }
             }
         }
