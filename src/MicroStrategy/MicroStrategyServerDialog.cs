@@ -111,7 +111,6 @@ namespace Quatevex.ODBC.MicroStrategy
             reportFolderGridView.CellValueChanged -= ReportFolderGridView_CellValueChanged;
             try
             {
-                string _ = (string)databaseGridView.CurrentCell.OwningRow.Cells[0].Value;
                 int index = databaseGridView.CurrentCell.RowIndex;
 
                 // Rows past the saved databases, such as the grid's new row, have no database yet,
